@@ -78,7 +78,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Rectangle plot = this.ClientRectangle;
             using (Brush brush = new SolidBrush(this.ForeColor))
             using (Pen pen = new Pen(this.ForeColor))
-            using (StringFormat near = new StringFormat())
             using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center })
             using (StringFormat far = new StringFormat { Alignment = StringAlignment.Far })
             {
@@ -99,7 +98,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                             if (series.Legend == legend.Name)
                             {
                                 g.DrawLine(pen, plot.Right, y + line / 2, plot.Right + line, y + line / 2);
-                                g.DrawString(series.Name, this.Font, brush, plot.Right + 3 * line / 2, y, near);
+                                g.DrawString(series.Name, this.Font, brush, plot.Right + 3 * line / 2, y);
                                 y += line;
                             }
                         }
