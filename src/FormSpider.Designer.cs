@@ -606,7 +606,7 @@ namespace Spider
             this.Controls.Add(this.labelPlotLength);
             this.Name = "FormSpider";
             this.Text = "Spider by Solsalio";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FormSpider_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chart1)).EndInit();

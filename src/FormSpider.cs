@@ -13,7 +13,7 @@ namespace Spider
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FormSpider_Load(object sender, EventArgs e)
         {
         }
 
