@@ -57,7 +57,7 @@ namespace Spider
             this.labelGainInGaAs = new System.Windows.Forms.Label();
             this.buttonOneshot = new System.Windows.Forms.Button();
             this.labelGainSi = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
+            this.labelENOB = new System.Windows.Forms.Label();
             this.comboBoxLength = new System.Windows.Forms.ComboBox();
             this.labelLength = new System.Windows.Forms.Label();
             this.comboBoxGainInGaAs = new System.Windows.Forms.ComboBox();
@@ -68,11 +68,11 @@ namespace Spider
             this.comboBoxPort = new System.Windows.Forms.ComboBox();
             this.buttonConnect = new System.Windows.Forms.Button();
             this.labelPort = new System.Windows.Forms.Label();
-            this.label75 = new System.Windows.Forms.Label();
-            this.label74 = new System.Windows.Forms.Label();
+            this.labelRMSUnit = new System.Windows.Forms.Label();
+            this.labelMeanUnit = new System.Windows.Forms.Label();
             this.labelMean = new System.Windows.Forms.Label();
             this.textBoxMean = new System.Windows.Forms.TextBox();
-            this.label72 = new System.Windows.Forms.Label();
+            this.labelRMS = new System.Windows.Forms.Label();
             this.textBoxMin = new System.Windows.Forms.TextBox();
             this.textBoxRMS = new System.Windows.Forms.TextBox();
             this.comboBoxPlotLength = new System.Windows.Forms.ComboBox();
@@ -290,14 +290,14 @@ namespace Spider
             this.labelGainSi.TabIndex = 312;
             this.labelGainSi.Text = "Gain Si:";
             // 
-            // label10
+            // labelENOB
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(998, 126);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(51, 17);
-            this.label10.TabIndex = 311;
-            this.label10.Text = "ENOB:";
+            this.labelENOB.AutoSize = true;
+            this.labelENOB.Location = new System.Drawing.Point(998, 126);
+            this.labelENOB.Name = "labelENOB";
+            this.labelENOB.Size = new System.Drawing.Size(51, 17);
+            this.labelENOB.TabIndex = 311;
+            this.labelENOB.Text = "ENOB:";
             // 
             // comboBoxLength
             // 
@@ -431,23 +431,23 @@ namespace Spider
             this.labelPort.TabIndex = 245;
             this.labelPort.Text = "Port:";
             // 
-            // label75
+            // labelRMSUnit
             // 
-            this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(939, 128);
-            this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(17, 17);
-            this.label75.TabIndex = 300;
-            this.label75.Text = "V";
+            this.labelRMSUnit.AutoSize = true;
+            this.labelRMSUnit.Location = new System.Drawing.Point(939, 128);
+            this.labelRMSUnit.Name = "labelRMSUnit";
+            this.labelRMSUnit.Size = new System.Drawing.Size(17, 17);
+            this.labelRMSUnit.TabIndex = 300;
+            this.labelRMSUnit.Text = "V";
             // 
-            // label74
+            // labelMeanUnit
             // 
-            this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(735, 129);
-            this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(17, 17);
-            this.label74.TabIndex = 299;
-            this.label74.Text = "V";
+            this.labelMeanUnit.AutoSize = true;
+            this.labelMeanUnit.Location = new System.Drawing.Point(735, 129);
+            this.labelMeanUnit.Name = "labelMeanUnit";
+            this.labelMeanUnit.Size = new System.Drawing.Size(17, 17);
+            this.labelMeanUnit.TabIndex = 299;
+            this.labelMeanUnit.Text = "V";
             // 
             // labelMean
             // 
@@ -467,14 +467,14 @@ namespace Spider
             this.textBoxMean.Size = new System.Drawing.Size(100, 22);
             this.textBoxMean.TabIndex = 297;
             // 
-            // label72
+            // labelRMS
             // 
-            this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(781, 128);
-            this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(42, 17);
-            this.label72.TabIndex = 296;
-            this.label72.Text = "RMS:";
+            this.labelRMS.AutoSize = true;
+            this.labelRMS.Location = new System.Drawing.Point(781, 128);
+            this.labelRMS.Name = "labelRMS";
+            this.labelRMS.Size = new System.Drawing.Size(42, 17);
+            this.labelRMS.TabIndex = 296;
+            this.labelRMS.Text = "RMS:";
             // 
             // textBoxMin
             // 
@@ -586,7 +586,7 @@ namespace Spider
             this.Controls.Add(this.labelGainInGaAs);
             this.Controls.Add(this.buttonOneshot);
             this.Controls.Add(this.labelGainSi);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.labelENOB);
             this.Controls.Add(this.comboBoxLength);
             this.Controls.Add(this.labelLength);
             this.Controls.Add(this.comboBoxGainInGaAs);
@@ -594,11 +594,11 @@ namespace Spider
             this.Controls.Add(this.comboBoxSamplingRate);
             this.Controls.Add(this.textBoxENOB);
             this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.label75);
-            this.Controls.Add(this.label74);
+            this.Controls.Add(this.labelRMSUnit);
+            this.Controls.Add(this.labelMeanUnit);
             this.Controls.Add(this.labelMean);
             this.Controls.Add(this.textBoxMean);
-            this.Controls.Add(this.label72);
+            this.Controls.Add(this.labelRMS);
             this.Controls.Add(this.textBoxMin);
             this.Controls.Add(this.textBoxRMS);
             this.Controls.Add(this.comboBoxPlotLength);
@@ -645,7 +645,7 @@ namespace Spider
         private System.Windows.Forms.Label labelGainInGaAs;
         private System.Windows.Forms.Button buttonOneshot;
         private System.Windows.Forms.Label labelGainSi;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label labelENOB;
         /// <summary>
         /// Block lengths are powers of two from 16 to 256, while plot lengths run from 32 to 1024.
         /// </summary>
@@ -659,11 +659,11 @@ namespace Spider
         private System.Windows.Forms.ComboBox comboBoxPort;
         private System.Windows.Forms.Button buttonConnect;
         private System.Windows.Forms.Label labelPort;
-        private System.Windows.Forms.Label label75;
-        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label labelRMSUnit;
+        private System.Windows.Forms.Label labelMeanUnit;
         private System.Windows.Forms.Label labelMean;
         private System.Windows.Forms.TextBox textBoxMean;
-        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label labelRMS;
         /// <summary>
         /// The starting text of ±16777216 (2^24) equals the chart's initial AxisY limits, so keep
         /// the pair in step.
